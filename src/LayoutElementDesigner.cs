@@ -48,8 +48,8 @@ namespace Telerik.WinControls.Docking.Design
         #endregion  
 
         /// <summary>
-        /// Docks each dropped component that is IDockable to the left of the resolved DockSite.
-        /// Returns null even when components were created, so callers get no component array back.
+        /// Docks each dropped component that is IDockable to the left of the resolved DockSite,
+        /// and returns the created components.
         /// </summary>
         protected override IComponent[] CreateToolCore(ToolboxItem tool, int x, int y, int width, int height, bool hasLocation, bool hasSize)
         {
@@ -81,7 +81,7 @@ namespace Telerik.WinControls.Docking.Design
                 }
             }
 
-            return null;
+            return components;
         }
     }
 }
