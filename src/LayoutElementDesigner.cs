@@ -41,8 +41,7 @@ namespace Telerik.WinControls.Docking.Design
         {
             get
             {
-                DesignerActionListCollection collection = new DesignerActionListCollection();
-                return collection;
+                return new DesignerActionListCollection();
             }
         }
         #endregion  
