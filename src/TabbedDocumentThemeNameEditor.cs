@@ -30,7 +30,7 @@ namespace Telerik.WinControls.Docking.Design
                 // drop-downs share one instance when asking for themes.
                 if (tempControl == null)
                 {
-                    tempControl = Activator.CreateInstance(typeof(DocumentPresenterControl)) as DocumentPresenterControl;
+                    tempControl = new DocumentPresenterControl();
                 }
                 availableThemes = ThemeResolutionService.GetAvailableThemes(tempControl);
             }
@@ -68,7 +68,7 @@ namespace Telerik.WinControls.Docking.Design
             // Index 0 is the "Reset" entry, so choosing it returns null rather than the string
             // "Reset".
             if (listBox.SelectedIndex == 0) return null;
-            else return (string)listBox.SelectedItem;
+            else return listBox.SelectedItem;
         }
 
         /// <summary>
